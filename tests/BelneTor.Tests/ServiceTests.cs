@@ -51,7 +51,7 @@ namespace BelneTor.Tests
                 }
                 Thread.Sleep(250);
             }
-            Assert.True(false, "no PDF in " + folder + " holds the posted line");
+            Assert.Fail("no PDF in " + folder + " holds the posted line");
         }
 
         static string PdfText(string pdf)

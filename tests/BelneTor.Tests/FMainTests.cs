@@ -1,0 +1,203 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using BrateTor;
+using Xunit;
+
+namespace BelneTor.Tests
+{
+    /// <summary>
+    /// The tray window's jobs, run through F_Main as Program creates it.
+    /// </summary>
+    public class FMainTests
+    {
+        static F_Main Open()
+        {
+            F_Main main = new F_Main();
+            main.Show();
+            return main;
+        }
+
+        static T Field<T>(F_Main main, string name)
+        {
+            return (T)typeof(F_Main).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
+        /// <summary>
+        /// Minimizes the window and waits for the window manager to do it.
+        /// </summary>
+        static void Minimize(F_Main main)
+        {
+            main.WindowState = FormWindowState.Minimized;
+            for (int i = 0; i < 100 && main.WindowState != FormWindowState.Minimized; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
+        static void Handle(F_Main main, string handler, EventArgs e)
+        {
+            typeof(F_Main).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { main, e });
+        }
+
+        [Fact]
+        public void StartsTheServiceAndTheButtonsStopAndStartIt()
+        {
+            F_Main main = Open();
+            Assert.StartsWith("200 ", Web.Ask(Web.TestPage));
+            Field<Button>(main, "StopBrowerPrint_Btn").PerformClick();
+            Assert.True(Web.PortFree());
+            Field<Button>(main, "StartBrowerPrint_Btn").PerformClick();
+            Assert.StartsWith("200 ", Web.Ask(Web.TestPage));
+            main.Close();
+        }
+
+        [Fact]
+        public void MinimizingHidesTheTaskbarButtonAndKeepsTheTrayIcon()
+        {
+            F_Main main = Open();
+            Minimize(main);
+            Assert.Equal(FormWindowState.Minimized, main.WindowState);
+            Assert.False(main.ShowInTaskbar);
+            Assert.True(Field<NotifyIcon>(main, "printer").Visible);
+            main.Close();
+        }
+
+        [Fact]
+        public void WithoutTheTestPageOnlyTheMinimizedDoubleClickShowsTheMessage()
+        {
+            F_Main main = Open();
+            main.showTestPage = false;
+            int boxes = 0;
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
+            closer.Interval = 500;
+            closer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    boxes++;
+                    box.Close();
+                }
+            };
+            closer.Start();
+            MouseEventArgs doubleClick = new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0);
+            main.WindowState = FormWindowState.Normal;
+            Handle(main, "printer_MouseDoubleClick", doubleClick);
+            Minimize(main);
+            Handle(main, "printer_MouseDoubleClick", doubleClick);
+            main.printTestToolStrip.PerformClick();
+            closer.Stop();
+            Assert.Equal(1, boxes);
+            main.Close();
+        }
+
+        [Fact]
+        public void ClosingTheWindowStopsTheServiceAndEndsTheForm()
+        {
+            F_Main main = Open();
+            main.Close();
+            Assert.True(Web.PortFree());
+            Assert.True(main.IsDisposed);
+        }
+
+        [Fact]
+        public void ExitStopsTheServiceAndEndsTheForm()
+        {
+            F_Main main = Open();
+            Field<ToolStripItem>(main, "退出ToolStripMenuItem").PerformClick();
+            Assert.True(Web.PortFree());
+            Assert.True(main.IsDisposed);
+        }
+
+        [Fact]
+        public void AboutShowsTheVersionFiguresOfTheRunningExe()
+        {
+            // About reads the entry assembly, so BelneTor.exe runs as the entry of a domain of its own.
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BelneTor.exe");
+            AppDomain program = AppDomain.CreateDomain("BelneTor", null, AppDomain.CurrentDomain.SetupInformation);
+            Thread ui = new Thread(() => program.ExecuteAssembly(exe));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            program.DoCallBack(ClickAboutThenExit);
+            Assert.True(ui.Join(20000));
+            string text = (string)program.GetData("About");
+            AppDomain.Unload(program);
+            FileVersionInfo file = FileVersionInfo.GetVersionInfo(exe);
+            Assert.Contains("AssemblyVersion: " + AssemblyName.GetAssemblyName(exe).Version, text);
+            Assert.Contains("AssemblyFileVersion: " + file.FileVersion, text);
+            Assert.Contains("AssemblyInformationalVersion: " + file.ProductVersion, text);
+        }
+
+        static void ClickAboutThenExit()
+        {
+            F_Main main = null;
+            while (main == null || !main.IsHandleCreated)
+            {
+                Thread.Sleep(250);
+                main = Application.OpenForms.OfType<F_Main>().FirstOrDefault();
+            }
+            main.Invoke((MethodInvoker)delegate
+            {
+                Field<ToolStripItem>(main, "关于aboutsettingsToolStripMenuItem").PerformClick();
+                About about = Application.OpenForms.OfType<About>().Single();
+                AppDomain.CurrentDomain.SetData("About", about.Controls.OfType<Label>().Single().Text);
+                about.Controls.OfType<Button>().Single().PerformClick();
+                Field<ToolStripItem>(main, "退出ToolStripMenuItem").PerformClick();
+            });
+        }
+
+        [Fact]
+        public void RestartStartsTheServiceAgain()
+        {
+            F_Main main = Open();
+            Field<Button>(main, "StopBrowerPrint_Btn").PerformClick();
+            Field<ToolStripItem>(main, "重启RestartToolStripMenuItem").PerformClick();
+            restart window = Application.OpenForms.OfType<restart>().Single();
+            window.Controls.OfType<Button>().Single(b => b.Text == "确定/OK").PerformClick();
+            Assert.True(window.IsDisposed);
+            Assert.StartsWith("200 ", Web.Ask(Web.TestPage));
+            main.Close();
+        }
+
+        [Fact]
+        public void PrinterSettingsStartsTheUtility()
+        {
+            F_Main main = Open();
+            Field<ToolStripItem>(main, "打印机设置ToolStripMenuItem").PerformClick();
+            Process utility = null;
+            for (int i = 0; i < 40 && utility == null; i++)
+            {
+                Thread.Sleep(250);
+                utility = Process.GetProcesses().FirstOrDefault(p => File.Exists("/proc/" + p.Id + "/cmdline")
+                    && File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains("SolmeNixUtility.exe"));
+            }
+            Assert.NotNull(utility);
+            utility.Kill();
+            main.Close();
+        }
+
+        [Fact]
+        public void DeveloperStaysHiddenAndItsWindowIsDraggedAndClosed()
+        {
+            F_Main main = Open();
+            Assert.False(Field<ToolStripItem>(main, "开发者DeveloperToolStripMenuItem").Available);
+            Handle(main, "开发者DeveloperToolStripMenuItem_Click", EventArgs.Empty);
+            developer window = Application.OpenForms.OfType<developer>().Single();
+            MethodInfo down = typeof(developer).GetMethod("Frm_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo move = typeof(developer).GetMethod("Frm_MouseMove", BindingFlags.NonPublic | BindingFlags.Instance);
+            down.Invoke(window, new object[] { window, new MouseEventArgs(MouseButtons.Left, 1, 10, 20, 0) });
+            move.Invoke(window, new object[] { window, new MouseEventArgs(MouseButtons.Left, 0, 0, 0, 0) });
+            Point cursor = Control.MousePosition;
+            Assert.Equal(new Point(cursor.X - 10, cursor.Y - 20), window.Location);
+            window.Controls.OfType<Button>().Single(b => b.Text == "X").PerformClick();
+            Assert.True(window.IsDisposed);
+            main.Close();
+        }
+    }
+}
