@@ -116,9 +116,9 @@ namespace BelneTor.Tests
         }
 
         [Fact]
-        public void AboutShowsTheVersionFiguresOfTheRunningExe()
+        public void TheProgramShowsTheTestItemAndAboutShowsTheVersionFiguresOfTheExe()
         {
-            // About reads the entry assembly, so BelneTor.exe runs as the entry of a domain of its own.
+            // About reads the entry assembly, so Program.Main runs BelneTor.exe as the entry of a domain of its own.
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BelneTor.exe");
             AppDomain program = AppDomain.CreateDomain("BelneTor", null, AppDomain.CurrentDomain.SetupInformation);
             Thread ui = new Thread(() => program.ExecuteAssembly(exe));
@@ -127,6 +127,7 @@ namespace BelneTor.Tests
             program.DoCallBack(ClickAboutThenExit);
             Assert.True(ui.Join(20000));
             string text = (string)program.GetData("About");
+            Assert.True((bool)program.GetData("TestItem"));
             AppDomain.Unload(program);
             FileVersionInfo file = FileVersionInfo.GetVersionInfo(exe);
             Assert.Contains("AssemblyVersion: " + AssemblyName.GetAssemblyName(exe).Version, text);
@@ -144,6 +145,7 @@ namespace BelneTor.Tests
             }
             main.Invoke((MethodInvoker)delegate
             {
+                AppDomain.CurrentDomain.SetData("TestItem", main.showTestPage && main.printTestToolStrip.Available);
                 Field<ToolStripItem>(main, "关于aboutsettingsToolStripMenuItem").PerformClick();
                 About about = Application.OpenForms.OfType<About>().Single();
                 AppDomain.CurrentDomain.SetData("About", about.Controls.OfType<Label>().Single().Text);
