@@ -120,7 +120,10 @@ namespace BelneTor.Tests
         {
             // About reads the entry assembly, so Program.Main runs BelneTor.exe as the entry of a domain of its own.
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BelneTor.exe");
-            AppDomain program = AppDomain.CreateDomain("BelneTor", null, AppDomain.CurrentDomain.SetupInformation);
+            AppDomainSetup setup = AppDomain.CurrentDomain.SetupInformation;
+            // As for a started exe, the base directory ends with a separator.
+            setup.ApplicationBase = Path.GetDirectoryName(exe) + Path.DirectorySeparatorChar;
+            AppDomain program = AppDomain.CreateDomain("BelneTor", null, setup);
             Thread ui = new Thread(() => program.ExecuteAssembly(exe));
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
