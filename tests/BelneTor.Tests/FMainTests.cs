@@ -89,9 +89,10 @@ namespace BelneTor.Tests
             MouseEventArgs doubleClick = new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0);
             main.WindowState = FormWindowState.Normal;
             Handle(main, "printer_MouseDoubleClick", doubleClick);
+            main.printTestToolStrip.PerformClick();
+            Assert.Equal(0, boxes);
             Minimize(main);
             Handle(main, "printer_MouseDoubleClick", doubleClick);
-            main.printTestToolStrip.PerformClick();
             closer.Stop();
             Assert.Equal(1, boxes);
             main.Close();
