@@ -80,12 +80,12 @@ namespace BrateTor
                 try
                 {
                     answer(context);
+                    context.Response.Close();
                 }
                 catch (Exception)
                 {
                     // The browser went away before the answer was written.
                 }
-                context.Response.Close();
             }
         }
 
