@@ -32,7 +32,8 @@ namespace BelneTor.Tests
         public void PrintsAPostedLineOnTheDefaultPrinter()
         {
             string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            string line = "Printed line " + Guid.NewGuid().ToString("N");
+            // Digits only: the PDF may set letter pairs such as "ff" as one ligature glyph.
+            string line = "Printed line " + DateTime.Now.Ticks;
             Service service = new Service();
             service.startPrinter();
             try
