@@ -29,13 +29,18 @@ namespace BelneTor.Tests
         }
 
         /// <summary>
-        /// Minimizes the window and waits for the window manager to do it.
+        /// Minimizes the window and waits for the window manager to do it, asking again each second
+        /// in case the window manager had not taken the window yet.
         /// </summary>
         static void Minimize(F_Main main)
         {
-            main.WindowState = FormWindowState.Minimized;
-            for (int i = 0; i < 100 && main.WindowState != FormWindowState.Minimized; i++)
+            for (int i = 0; i < 200 && main.WindowState != FormWindowState.Minimized; i++)
             {
+                if (i % 20 == 0)
+                {
+                    main.WindowState = FormWindowState.Normal;
+                    main.WindowState = FormWindowState.Minimized;
+                }
                 Application.DoEvents();
                 Thread.Sleep(50);
             }
