@@ -46,9 +46,9 @@ namespace BelneTor.Tests
             }
         }
 
-        static void Handle(F_Main main, string handler, EventArgs e)
+        static void Handle(Form form, string handler, EventArgs e)
         {
-            typeof(F_Main).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { main, e });
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e });
         }
 
         [Fact]
@@ -200,10 +200,8 @@ namespace BelneTor.Tests
             Assert.False(Field<ToolStripItem>(main, "开发者DeveloperToolStripMenuItem").Available);
             Handle(main, "开发者DeveloperToolStripMenuItem_Click", EventArgs.Empty);
             developer window = Application.OpenForms.OfType<developer>().Single();
-            MethodInfo down = typeof(developer).GetMethod("Frm_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance);
-            MethodInfo move = typeof(developer).GetMethod("Frm_MouseMove", BindingFlags.NonPublic | BindingFlags.Instance);
-            down.Invoke(window, new object[] { window, new MouseEventArgs(MouseButtons.Left, 1, 10, 20, 0) });
-            move.Invoke(window, new object[] { window, new MouseEventArgs(MouseButtons.Left, 0, 0, 0, 0) });
+            Handle(window, "Frm_MouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 20, 0));
+            Handle(window, "Frm_MouseMove", new MouseEventArgs(MouseButtons.Left, 0, 0, 0, 0));
             Point cursor = Control.MousePosition;
             Assert.Equal(new Point(cursor.X - 10, cursor.Y - 20), window.Location);
             window.Controls.OfType<Button>().Single(b => b.Text == "X").PerformClick();
