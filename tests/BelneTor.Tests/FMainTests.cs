@@ -19,7 +19,14 @@ namespace BelneTor.Tests
         static F_Main Open()
         {
             F_Main main = new F_Main();
+            // Until Shown, Mono's WindowState is the form's own field and not the window manager's.
+            bool shown = false;
+            main.Shown += delegate { shown = true; };
             main.Show();
+            while (!shown)
+            {
+                Application.DoEvents();
+            }
             return main;
         }
 
@@ -29,17 +36,16 @@ namespace BelneTor.Tests
         }
 
         /// <summary>
-        /// Minimizes the window and waits for the window manager to do it, asking again each second
-        /// in case the window manager had not taken the window yet.
+        /// Asks for the window state and waits for the window manager to report it, asking again
+        /// each second in case the window manager had not taken the window yet.
         /// </summary>
-        static void Minimize(F_Main main)
+        static void SetState(F_Main main, FormWindowState state)
         {
-            for (int i = 0; i < 200 && main.WindowState != FormWindowState.Minimized; i++)
+            for (int i = 0; i < 200 && main.WindowState != state; i++)
             {
                 if (i % 20 == 0)
                 {
-                    main.WindowState = FormWindowState.Normal;
-                    main.WindowState = FormWindowState.Minimized;
+                    main.WindowState = state;
                 }
                 Application.DoEvents();
                 Thread.Sleep(50);
@@ -67,7 +73,7 @@ namespace BelneTor.Tests
         public void MinimizingHidesTheTaskbarButtonAndKeepsTheTrayIcon()
         {
             F_Main main = Open();
-            Minimize(main);
+            SetState(main, FormWindowState.Minimized);
             Assert.Equal(FormWindowState.Minimized, main.WindowState);
             Assert.False(main.ShowInTaskbar);
             Assert.True(Field<NotifyIcon>(main, "printer").Visible);
@@ -92,11 +98,11 @@ namespace BelneTor.Tests
             };
             closer.Start();
             MouseEventArgs doubleClick = new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0);
-            main.WindowState = FormWindowState.Normal;
+            SetState(main, FormWindowState.Normal);
             Handle(main, "printer_MouseDoubleClick", doubleClick);
             main.printTestToolStrip.PerformClick();
             Assert.Equal(0, boxes);
-            Minimize(main);
+            SetState(main, FormWindowState.Minimized);
             Handle(main, "printer_MouseDoubleClick", doubleClick);
             closer.Stop();
             Assert.Equal(1, boxes);
