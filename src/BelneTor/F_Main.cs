@@ -105,11 +105,9 @@ namespace BelneTor
             // Closing the window also stops the service; there is no separate hide-to-tray on
             // close.
             service.stopPrinter();
-            // Waits two seconds on the UI thread after stopping the service before disposing the
-            // form.
+            // Waits two seconds on the UI thread after stopping the service; the form is closed
+            // and disposed once this event returns.
             System.Threading.Thread.Sleep(2000);
-            this.Dispose();
-            this.Close();
         }
         /// <summary>
         /// 托盘退出菜单

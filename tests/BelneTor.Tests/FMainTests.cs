@@ -113,7 +113,10 @@ namespace BelneTor.Tests
         public void ClosingTheWindowStopsTheServiceAndEndsTheForm()
         {
             F_Main main = Open();
+            bool disposedWhileClosing = true;
+            main.FormClosed += delegate { disposedWhileClosing = main.IsDisposed; };
             main.Close();
+            Assert.False(disposedWhileClosing);
             Assert.True(Web.PortFree());
             Assert.True(main.IsDisposed);
         }
