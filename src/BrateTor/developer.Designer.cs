@@ -64,7 +64,7 @@ namespace BrateTor
             this.Text = "developer";
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Frm_MouseDown);
             this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Frm_MouseMove);
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Fram_MouseUp);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Frm_MouseUp);
             this.ResumeLayout(false);
 
         }

@@ -8,7 +8,7 @@ namespace BrateTor
     {
 
           private Point mouseOff;//鼠标移动位置变量  
-          private bool lefFlag;//标签是否为左键  
+          private bool leftFlag;//标签是否为左键  
         public developer()
         {
             InitializeComponent();
@@ -25,13 +25,13 @@ namespace BrateTor
                 // Stores the negated click point inside the form, so adding it to the screen
                 // cursor position keeps that point under the cursor while dragging.
                 mouseOff = new Point(-e.X, -e.Y); //得到变量的值  
-                lefFlag = true;                   //点击左键按下时标注为true;  
+                leftFlag = true;                  //点击左键按下时标注为true;  
             }
         }
 
         private void Frm_MouseMove(object sender, MouseEventArgs e)
         {
-            if (lefFlag)
+            if (leftFlag)
             {
                 Point mouseSet = Control.MousePosition;
                 mouseSet.Offset(mouseOff.X, mouseOff.Y);  //设置移动后的位置  
@@ -41,11 +41,11 @@ namespace BrateTor
             }
         }
 
-        private void Fram_MouseUp(object sender, MouseEventArgs e)
+        private void Frm_MouseUp(object sender, MouseEventArgs e)
         {
-            if (lefFlag)
+            if (leftFlag)
             {
-                lefFlag = false;//释放鼠标后标注为false;  
+                leftFlag = false;//释放鼠标后标注为false;  
             }
         }
 
