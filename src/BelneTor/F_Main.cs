@@ -164,8 +164,8 @@ namespace BelneTor
         //开发者
         private void 开发者DeveloperToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            BrateTor.developer about = new BrateTor.developer();
-            about.Show();
+            BrateTor.developer developer = new BrateTor.developer();
+            developer.Show();
         }
 
 
