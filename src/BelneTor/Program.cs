@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 using System.IO;
-using System.Net.NetworkInformation;
 
 namespace BelneTor
 {
