@@ -12,7 +12,7 @@ using Xunit;
 namespace BelneTor.Tests
 {
     /// <summary>
-    /// The tray window's jobs, run through F_Main as Program creates it.
+    /// What the tray window does, run through F_Main as Program creates it.
     /// </summary>
     public class FMainTests
     {
