@@ -19,7 +19,7 @@ namespace BelneTor.Tests
         static F_Main Open()
         {
             F_Main main = new F_Main();
-            // Until Shown, Mono's WindowState is the form's own field and not the window manager's.
+            // As for a user, the window is up before it is used.
             bool shown = false;
             main.Shown += delegate { shown = true; };
             main.Show();
@@ -33,23 +33,6 @@ namespace BelneTor.Tests
         static T Field<T>(F_Main main, string name)
         {
             return (T)typeof(F_Main).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
-        }
-
-        /// <summary>
-        /// Asks for the window state and waits for the window manager to report it, asking again
-        /// each second in case the window manager had not taken the window yet.
-        /// </summary>
-        static void SetState(F_Main main, FormWindowState state)
-        {
-            for (int i = 0; i < 200 && main.WindowState != state; i++)
-            {
-                if (i % 20 == 0)
-                {
-                    main.WindowState = state;
-                }
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
         }
 
         static void Handle(Form form, string handler, EventArgs e)
@@ -72,18 +55,25 @@ namespace BelneTor.Tests
         [Fact]
         public void MinimizingHidesTheTaskbarButtonAndKeepsTheTrayIcon()
         {
-            F_Main main = Open();
-            SetState(main, FormWindowState.Minimized);
-            Assert.Equal(FormWindowState.Minimized, main.WindowState);
+            // Not shown, the form keeps the minimized state its constructor set; Windows resizes a
+            // window as it minimizes it.
+            F_Main main = new F_Main();
+            main.ShowInTaskbar = true;
+            Field<NotifyIcon>(main, "printer").Visible = false;
+            main.Width += 10;
             Assert.False(main.ShowInTaskbar);
             Assert.True(Field<NotifyIcon>(main, "printer").Visible);
-            main.Close();
+            main.WindowState = FormWindowState.Normal;
+            main.ShowInTaskbar = true;
+            main.Width += 10;
+            Assert.True(main.ShowInTaskbar);
+            Field<ToolStripItem>(main, "退出ToolStripMenuItem").PerformClick();
         }
 
         [Fact]
         public void WithoutTheTestPageOnlyTheMinimizedDoubleClickShowsTheMessage()
         {
-            F_Main main = Open();
+            F_Main main = new F_Main();
             main.showTestPage = false;
             int boxes = 0;
             System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
@@ -98,15 +88,14 @@ namespace BelneTor.Tests
             };
             closer.Start();
             MouseEventArgs doubleClick = new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0);
-            SetState(main, FormWindowState.Normal);
+            Handle(main, "printer_MouseDoubleClick", doubleClick);
+            Assert.Equal(1, boxes);
+            main.WindowState = FormWindowState.Normal;
             Handle(main, "printer_MouseDoubleClick", doubleClick);
             main.printTestToolStrip.PerformClick();
-            Assert.Equal(0, boxes);
-            SetState(main, FormWindowState.Minimized);
-            Handle(main, "printer_MouseDoubleClick", doubleClick);
             closer.Stop();
             Assert.Equal(1, boxes);
-            main.Close();
+            Field<ToolStripItem>(main, "退出ToolStripMenuItem").PerformClick();
         }
 
         [Fact]
