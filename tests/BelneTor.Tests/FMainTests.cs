@@ -19,14 +19,7 @@ namespace BelneTor.Tests
         static F_Main Open()
         {
             F_Main main = new F_Main();
-            // As for a user, the window is up before it is used.
-            bool shown = false;
-            main.Shown += delegate { shown = true; };
             main.Show();
-            while (!shown)
-            {
-                Application.DoEvents();
-            }
             return main;
         }
 
